@@ -1,6 +1,6 @@
 using ATSIICore;
 using GenericGUI.Popup;
-using AlraLio.Utility;
+using XRite.Utility;
 
 namespace PressToolOptionsEditor
 {
@@ -68,6 +68,18 @@ namespace PressToolOptionsEditor
 	public interface IPressToolOptions
 	{
 		string BelreroInboxDirectory { get; set; }
+		bool IsG7JobSubstrateCompEnabled();
+		void SetG7JobSubstrateCompEnabled(bool enabled);
+		bool IsLaunchExternalApplicationEnabled { get; set; }
+		bool IsLaunchExternalApplicationEnabled2 { get; set; }
+		string LaunchExternalApplicationLabel { get; set; }
+		string LaunchExternalApplicationLabel2 { get; set; }
+		string LaunchExternalApplicationFilePath { get; set; }
+		string LaunchExternalApplicationFilePath2 { get; set; }
+		string PrinterName { get; set; }
+		bool IsPrinterEnabled { get; set; }
+		string LabelPrinterName { get; set; }
+		bool IsLabelPrinterEnabled { get; set; }
 	}
 
 }

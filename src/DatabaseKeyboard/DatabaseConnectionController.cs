@@ -50,7 +50,7 @@ namespace PressToolOptionsEditor.DatabaseKeyboard {
             // the view.
             if (bParseSucceed == false)
             {
-                ResourceBundlePressToolOptionsEditor editorResources = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor();
+                ResourceBundle editorResources = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor();
                 string str = editorResources.GetString("Error accessing database the expected format is (local)\\ATSII but was {0}\\{1}");
                 string strErrorLocation = string.Format(str, databaseLocation, databaseName);
                 _shower.PopupMessageBoxWithTitle(strErrorLocation, editorResources.GetString("Database Connection Failed"));
@@ -75,7 +75,7 @@ namespace PressToolOptionsEditor.DatabaseKeyboard {
                 // made only of spaces is not caught here.
                 if (locationName.Equals(string.Empty))
                 {
-                    ResourceBundlePressToolOptionsEditor editorResources = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor();
+                    ResourceBundle editorResources = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor();
                     _shower.PopupMessageBoxWithTitle(editorResources.GetString("Invalid name please try again."), editorResources.GetString("Database Connection Failed"));
                     _dbConnectionView.SetDatabaseLocation(_currentLoc);
                 }

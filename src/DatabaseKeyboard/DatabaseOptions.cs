@@ -25,7 +25,7 @@ namespace PressToolOptionsEditor.DatabaseKeyboard {
         {
             // When the key is missing, the default is derived from the application type. That
             // default is never written back.
-            get { return GetString(SectionAdo, KeyServername, GetDefaultServerName()); }
+            get { return GetString(SectionAdo, KeyServername, null) ?? GetDefaultServerName(); }
             set { SetValue(SectionAdo, KeyServername, value); }
         }
 

@@ -9,8 +9,8 @@ using PantoneLIVE.Models;
 using PantoneLIVE.Utility;
 using PantoneLIVE.Views;
 using PressToolOptionsEditor.View.General;
-using AlraLio.Localization;
-using AlraLio.Utility;
+using XRite.Localization;
+using XRite.Utility;
 
 namespace PressToolOptionsEditor.General
 {
@@ -321,7 +321,7 @@ namespace PressToolOptionsEditor.General
                     _lmctOptions.MinusPaperGrayBalance = buttonChecked;
                     break;
                 case GeneralCheckButtons.CalibrateNewJob:
-                    _lmctOptions.SetCalibrationOnNewJob(buttonChecked);
+                    _lmctOptions.CalibrateOnNewJob = buttonChecked;
                     break;
                 case GeneralCheckButtons.EnableMeasurementLog:
                     MeasurementLogEnabled = buttonChecked;

@@ -1,8 +1,8 @@
 using PressToolOptionsEditor.MeasurementLogging;
 using ATSIICore.Util;
 using System;
-using AlraLio.Utility;
-using AlraLio.Utility.FileIO;
+using XRite.Utility;
+using XRite.Utility.FileIO;
 
 namespace PressToolOptionsEditor.General
 {

@@ -1,7 +1,7 @@
 using ATSIICore;
 using ATSIICore.Rpc.PressTool;
-using AlraLio.Utility.Application;
-using AlraLio.ColorEnumerations;
+using XRite.Utility.Application;
+using XRite.ColorEnumerations;
 using ColorBar;
 
 namespace PressToolOptionsEditor.Measurement

@@ -1,7 +1,7 @@
 using ATSIICore;
 using ATSIICore.Util;
-using AlraLio.ColorEnumerations;
-using AlraLio.Utility.Application;
+using XRite.ColorEnumerations;
+using XRite.Utility.Application;
 
 namespace PressToolOptionsEditor.Measurement
 {
@@ -116,7 +116,7 @@ namespace PressToolOptionsEditor.Measurement
 
 		public void SetCalIntervalHours(int hours)
 		{
-			_lmctIniFile.SetCalIntervalMinutes(hours);
+			_lmctIniFile.SetCalIntervalHours(hours);
 		}
 
 		public void SetCalSnooze(int minutes)

@@ -1,6 +1,6 @@
 using System;
-using AlraLio.Utility;
-using AlraLio.Utility.FileIO;
+using XRite.Utility;
+using XRite.Utility.FileIO;
 
 namespace PressToolOptionsEditor.MeasurementLogging
 {

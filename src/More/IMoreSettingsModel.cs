@@ -1,5 +1,5 @@
 using ATSIICore.Util;
-using AlraLio.Utility.Application;
+using XRite.Utility.Application;
 
 namespace PressToolOptionsEditor.More
 {
@@ -14,10 +14,10 @@ namespace PressToolOptionsEditor.More
         /// </summary>
         bool SubstrateCompensationEnabled { get; set; }
 
-        bool IsBelreroMode();
+        bool IsKomoriMode();
 
-        string GetBelreroInboxDirectory();
-        void SetBelreroInboxDirectory(string directory);
+        string GetKomoriInboxDirectory();
+        void SetKomoriInboxDirectory(string directory);
 
         EExternalJobType ExternalJobType { get; set; }
 

@@ -1,7 +1,7 @@
 using ATSIICore;
 using GenericGUI;
 using PressToolOptionsEditor.View.PostScan;
-using AlraLio.Utility;
+using XRite.Utility;
 
 namespace PressToolOptionsEditor.PostScan
 {

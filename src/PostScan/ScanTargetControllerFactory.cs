@@ -6,14 +6,6 @@ using XRite.Utility;
 namespace PressToolOptionsEditor.PostScan
 {
 
-    /// <summary>
-    /// Lets callers swap in how the model and controller are built.
-    /// </summary>
-    public interface IScanTargetControllerFactory
-    {
-        ScanTargetController CreateScanTargetController(IScanTargetView view, IPostScanOptions postScanOptions, FileLocationHelper fileLocationHelper, Shower shower);
-    }
-
     public class ScanTargetControllerFactory : IScanTargetControllerFactory
     {
 

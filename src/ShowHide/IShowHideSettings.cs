@@ -1,4 +1,4 @@
-using AlraLio.Utility.Application;
+using XRite.Utility.Application;
 
 namespace PressToolOptionsEditor.ShowHide
 {

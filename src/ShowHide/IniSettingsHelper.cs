@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ATSIICore.Util;
-using AlraLio.Utility.Application;
+using XRite.Utility.Application;
 
 namespace PressToolOptionsEditor.ShowHide
 {

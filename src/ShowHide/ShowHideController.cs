@@ -4,7 +4,7 @@ using ATSIICore;
 using ATSIICore.Util;
 using GenericGUI;
 using PressToolOptionsEditor.View.ShowHide;
-using AlraLio.Utility.Application;
+using XRite.Utility.Application;
 
 namespace PressToolOptionsEditor.ShowHide
 {

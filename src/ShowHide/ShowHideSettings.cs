@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using AlraLio.Utility.Application;
+using XRite.Utility.Application;
 
 namespace PressToolOptionsEditor.ShowHide
 {

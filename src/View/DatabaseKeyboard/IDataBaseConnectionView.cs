@@ -1,5 +1,5 @@
 using System;
-using AlraLio.UI.Scalable;
+using XRite.UI.Scalable;
 
 namespace PressToolOptionsEditor.View.DatabaseKeyboard
 {

@@ -1,5 +1,5 @@
 using System;
-using AlraLio.UI.VirtualKeyboard;
+using XRite.UI.VirtualKeyboard;
 
 namespace PressToolOptionsEditor.View.DatabaseKeyboard
 {

@@ -1,4 +1,4 @@
-using AlraLio.UI.VirtualKeyboard;
+using XRite.UI.VirtualKeyboard;
 
 namespace PressToolOptionsEditor.View.DatabaseKeyboard
 {

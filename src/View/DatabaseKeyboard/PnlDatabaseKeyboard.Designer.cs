@@ -2,14 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AlraLio.UI;
-using AlraLio.UI.Scalable;
-using AlraLio.UI.Scalable.Control;
-using AlraLio.UI.TigerStudio;
-using AlraLio.UI.TigerStudio.Buttons;
-using AlraLio.Utility;
-using AlraLio.Utility.Application;
-using AlraLio.UI.VirtualKeyboard;
+using XRite.UI;
+using XRite.UI.Scalable;
+using XRite.UI.Scalable.Control;
+using XRite.UI.TigerStudio;
+using XRite.UI.TigerStudio.Buttons;
+using XRite.Utility;
+using XRite.Utility.Application;
+using XRite.UI.VirtualKeyboard;
 
 namespace PressToolOptionsEditor.View.DatabaseKeyboard
 {
@@ -121,16 +121,16 @@ namespace PressToolOptionsEditor.View.DatabaseKeyboard
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PnlDatabaseKeyboard));
-            this._grpbxDatabase = new AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
-            this._lblDatabaseName = new AlraLio.UI.Scalable.Control.ScalableLabel();
-            this._btnDatabaseName = new AlraLio.UI.TigerStudio.Buttons.BtnEditBox();
-            this._grpbxKeyboard = new AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
-            this._lblKeyboardInternation = new AlraLio.UI.Scalable.Control.ScalableLabel();
-            this._lblKeyboardSimple = new AlraLio.UI.Scalable.Control.ScalableLabel();
-            this._rdInternation = new AlraLio.UI.TigerStudio.Buttons.BtnRadio();
-            this._rdSimple = new AlraLio.UI.TigerStudio.Buttons.BtnRadio();
-            this._btnNetworkName = new AlraLio.UI.TigerStudio.Buttons.BtnEditBox();
-            this._lblNetworkName = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._grpbxDatabase = new XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
+            this._lblDatabaseName = new XRite.UI.Scalable.Control.ScalableLabel();
+            this._btnDatabaseName = new XRite.UI.TigerStudio.Buttons.BtnEditBox();
+            this._grpbxKeyboard = new XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
+            this._lblKeyboardInternation = new XRite.UI.Scalable.Control.ScalableLabel();
+            this._lblKeyboardSimple = new XRite.UI.Scalable.Control.ScalableLabel();
+            this._rdInternation = new XRite.UI.TigerStudio.Buttons.BtnRadio();
+            this._rdSimple = new XRite.UI.TigerStudio.Buttons.BtnRadio();
+            this._btnNetworkName = new XRite.UI.TigerStudio.Buttons.BtnEditBox();
+            this._lblNetworkName = new XRite.UI.Scalable.Control.ScalableLabel();
             this._grpbxDatabase.SuspendLayout();
             this._grpbxKeyboard.SuspendLayout();
             this.SuspendLayout();
@@ -155,9 +155,9 @@ namespace PressToolOptionsEditor.View.DatabaseKeyboard
             this._lblDatabaseName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblDatabaseName.Name = "_lblDatabaseName";
             this._lblDatabaseName.PaintBorder = false;
-            this._lblDatabaseName.AlraLioFontSize = AlraLio.UI.EFontSize.e_Medium;
-            this._lblDatabaseName.AlraLioFontStyle = AlraLio.UI.EFontStyle.e_Bold;
-            this._lblDatabaseName.AlraLioFontType = AlraLio.UI.EFontType.e_Light;
+            this._lblDatabaseName.XRiteFontSize = XRite.UI.EFontSize.e_Medium;
+            this._lblDatabaseName.XRiteFontStyle = XRite.UI.EFontStyle.e_Bold;
+            this._lblDatabaseName.XRiteFontType = XRite.UI.EFontType.e_Light;
             // 
             // _btnDatabaseName
             // 
@@ -190,9 +190,9 @@ namespace PressToolOptionsEditor.View.DatabaseKeyboard
             this._lblKeyboardInternation.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblKeyboardInternation.Name = "_lblKeyboardInternation";
             this._lblKeyboardInternation.PaintBorder = false;
-            this._lblKeyboardInternation.AlraLioFontSize = AlraLio.UI.EFontSize.e_Medium;
-            this._lblKeyboardInternation.AlraLioFontStyle = AlraLio.UI.EFontStyle.e_Bold;
-            this._lblKeyboardInternation.AlraLioFontType = AlraLio.UI.EFontType.e_Light;
+            this._lblKeyboardInternation.XRiteFontSize = XRite.UI.EFontSize.e_Medium;
+            this._lblKeyboardInternation.XRiteFontStyle = XRite.UI.EFontStyle.e_Bold;
+            this._lblKeyboardInternation.XRiteFontType = XRite.UI.EFontType.e_Light;
             this._lblKeyboardInternation.Click += new System.EventHandler(this.OnInternationalKeyboardClicked);
             // 
             // _lblKeyboardSimple
@@ -204,9 +204,9 @@ namespace PressToolOptionsEditor.View.DatabaseKeyboard
             this._lblKeyboardSimple.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblKeyboardSimple.Name = "_lblKeyboardSimple";
             this._lblKeyboardSimple.PaintBorder = false;
-            this._lblKeyboardSimple.AlraLioFontSize = AlraLio.UI.EFontSize.e_Medium;
-            this._lblKeyboardSimple.AlraLioFontStyle = AlraLio.UI.EFontStyle.e_Bold;
-            this._lblKeyboardSimple.AlraLioFontType = AlraLio.UI.EFontType.e_Light;
+            this._lblKeyboardSimple.XRiteFontSize = XRite.UI.EFontSize.e_Medium;
+            this._lblKeyboardSimple.XRiteFontStyle = XRite.UI.EFontStyle.e_Bold;
+            this._lblKeyboardSimple.XRiteFontType = XRite.UI.EFontType.e_Light;
             this._lblKeyboardSimple.Click += new System.EventHandler(this.OnSimpleKeyboardClicked);
             // 
             // _rdInternation
@@ -221,9 +221,9 @@ namespace PressToolOptionsEditor.View.DatabaseKeyboard
             this._rdInternation.Selected = false;
             this._rdInternation.TextVerticalCentered = true;
             this._rdInternation.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._rdInternation.AlraLioFontSize = AlraLio.UI.EFontSize.e_Large;
-            this._rdInternation.AlraLioFontStyle = AlraLio.UI.EFontStyle.e_Regular;
-            this._rdInternation.AlraLioFontType = AlraLio.UI.EFontType.e_Light;
+            this._rdInternation.XRiteFontSize = XRite.UI.EFontSize.e_Large;
+            this._rdInternation.XRiteFontStyle = XRite.UI.EFontStyle.e_Regular;
+            this._rdInternation.XRiteFontType = XRite.UI.EFontType.e_Light;
             this._rdInternation.Click += new System.EventHandler(this.OnInternationalKeyboardClicked);
             // 
             // _rdSimple
@@ -238,9 +238,9 @@ namespace PressToolOptionsEditor.View.DatabaseKeyboard
             this._rdSimple.Selected = false;
             this._rdSimple.TextVerticalCentered = true;
             this._rdSimple.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._rdSimple.AlraLioFontSize = AlraLio.UI.EFontSize.e_Large;
-            this._rdSimple.AlraLioFontStyle = AlraLio.UI.EFontStyle.e_Regular;
-            this._rdSimple.AlraLioFontType = AlraLio.UI.EFontType.e_Light;
+            this._rdSimple.XRiteFontSize = XRite.UI.EFontSize.e_Large;
+            this._rdSimple.XRiteFontStyle = XRite.UI.EFontStyle.e_Regular;
+            this._rdSimple.XRiteFontType = XRite.UI.EFontType.e_Light;
             this._rdSimple.Click += new System.EventHandler(this.OnSimpleKeyboardClicked);
             // 
             // _btnNetworkName
@@ -263,9 +263,9 @@ namespace PressToolOptionsEditor.View.DatabaseKeyboard
             this._lblNetworkName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblNetworkName.Name = "_lblNetworkName";
             this._lblNetworkName.PaintBorder = false;
-            this._lblNetworkName.AlraLioFontSize = AlraLio.UI.EFontSize.e_Medium;
-            this._lblNetworkName.AlraLioFontStyle = AlraLio.UI.EFontStyle.e_Bold;
-            this._lblNetworkName.AlraLioFontType = AlraLio.UI.EFontType.e_Light;
+            this._lblNetworkName.XRiteFontSize = XRite.UI.EFontSize.e_Medium;
+            this._lblNetworkName.XRiteFontStyle = XRite.UI.EFontStyle.e_Bold;
+            this._lblNetworkName.XRiteFontType = XRite.UI.EFontType.e_Light;
             // 
             // PnlDatabaseKeyboard
             // 

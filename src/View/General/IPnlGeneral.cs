@@ -1,8 +1,8 @@
-using PressToolOptionsEditor.Presenter.General;
+using PressToolOptionsEditor.General;
 using System;
 using System.Globalization;
-using AlraLio.ColorEnumerations;
-using AlraLio.UI.Scalable;
+using XRite.ColorEnumerations;
+using XRite.UI.Scalable;
 
 namespace PressToolOptionsEditor.View.General
 {

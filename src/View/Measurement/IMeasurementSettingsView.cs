@@ -1,6 +1,6 @@
 using System;
 using ATSIICore;
-using AlraLio.ColorEnumerations;
+using XRite.ColorEnumerations;
 using ColorBar;
 
 namespace PressToolOptionsEditor.View.Measurement

@@ -17,7 +17,7 @@ namespace PressToolOptionsEditor.View.More
         /// Browse events carry no path; the presenter opens the dialog and writes the result back.
         /// </summary>
         event Action BrowseExternalJobInputDirectory;
-        event Action BrowseBelreroJobInputDirectory;
+        event Action BrowseKomoriJobInputDirectory;
 
         event Action BrowseExternalApplicationFilePath;
         event Action BrowseExternalApplicationFilePath2;
@@ -39,9 +39,9 @@ namespace PressToolOptionsEditor.View.More
 
         bool SubstrateCompensationEnabled { set; }
 
-        bool BelreroJobSettingsVisible { set; }
+        bool KomoriJobSettingsVisible { set; }
 
-        string BelreroInboxDirectory { set; }
+        string KomoriInboxDirectory { set; }
 
         bool ExternalJobSettingsVisible { set; }
 

@@ -18,8 +18,8 @@ namespace PressToolOptionsEditor.View.More
             InitializeComponent();
             // These two captions are set in code after InitializeComponent, so they replace
             // whatever text the resource file applied to these labels.
-            _lblDefaultPrinter.Text = PressToolOptionsEditor.Localization.ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("Printer");
-            _lblDefaultLabelPrinter.Text = PressToolOptionsEditor.Localization.ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("LabelPrinter");
+            _lblDefaultPrinter.Text = PressToolOptionsEditor.ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("Printer");
+            _lblDefaultLabelPrinter.Text = PressToolOptionsEditor.ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("LabelPrinter");
             // This runs for every culture, not only Japanese. It overwrites the sizes and
             // locations that ApplyResources set in InitializeComponent, so layout edits made in
             // the designer have no effect on these controls.

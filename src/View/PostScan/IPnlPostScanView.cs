@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using System;
-using AlraLio.UI.Scalable;
+using XRite.UI.Scalable;
 
 namespace PressToolOptionsEditor.View.PostScan
 {
