@@ -147,6 +147,7 @@ namespace PressToolOptionsEditor
                 // The ini settings object is passed several times because it fills several
                 // interfaces the controller needs.
                 GeneralController generalPnlController = new GeneralController( new GeneralModel( lmctIniSettings, fileLocationHelper, ApplicationOptions.IsZoneControl() ), generalPnl, ApplicationOptions.IsDensityOnly(), (Shower)_appLoader.Shower, ats2Ini, lmctIniSettings, lmctIniSettings );
+                HandHeldWithBlueToothController handHeldController = new HandHeldWithBlueToothController( generalPnl, new HandHeldInstrumentModel( instOptions, new BluetoothSystemInfo(), isBelreroApplication ), (Shower)_appLoader.Shower );
 
                 ShowHideSettings showHideHelper = new ShowHideSettings();
                 ShowHideController showHideController = new ShowHideController( showHidePnl, ApplicationOptions.IsDensityOnly(), applicationOpts, showHideHelper, lmctIniSettings, this._appLoader.Shower );

@@ -15,7 +15,7 @@ namespace XRite.UI
     {
         protected PaintedControl()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public Image Icon { get; set; }
@@ -34,11 +34,6 @@ namespace XRite.UI
         protected Color MarkColor
         {
             get { return Enabled ? Color.FromArgb(0, 120, 190) : Color.Gray; }
-        }
-
-        protected void DrawCaption(Graphics graphics, Rectangle bounds)
-        {
-            TextRenderer.DrawText(graphics, Text, Font, bounds, Enabled ? ForeColor : Color.Gray, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }
 }
@@ -317,7 +312,7 @@ namespace XRite.UI.TigerStudio.Buttons
             {
                 e.Graphics.FillRectangle(brush, ClientRectangle);
             }
-            DrawCaption(e.Graphics, ClientRectangle);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : Color.Gainsboro, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }
 

@@ -555,8 +555,7 @@ namespace PressToolOptionsEditor.View.More
             _lblExternalAppFilePath.Location = new Point(452, 40);
             _lblExternalAppFilePath2.Location = new Point(452, 117);
 
-            // Location here uses the same values as the Size set above, (437, 36).
-            _lblTemplateWizard.Location = new Point(437, 36);
+            _lblTemplateWizard.Location = new Point(83, 23);
             _ckbxTemplateWizard.Location = new Point(33, 19);
 
             _lblSubstrateCompensation.Location = new Point(98, 23);
