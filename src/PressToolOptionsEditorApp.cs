@@ -152,7 +152,9 @@ namespace PressToolOptionsEditor
                 ShowHideSettings showHideHelper = new ShowHideSettings();
                 ShowHideController showHideController = new ShowHideController( showHidePnl, ApplicationOptions.IsDensityOnly(), applicationOpts, showHideHelper, lmctIniSettings, this._appLoader.Shower );
 
-                PostScanController postScanController = new PostScanController( postScanPnl, postScanPnl, postScanPnl, postScanPnl, new PostScanModel( isBelreroApplication, ats2Ini ), ats2Ini, fileLocationHelper, (Shower)_appLoader.Shower );
+                PostScanModel postScanModel = new PostScanModel( isBelreroApplication, ats2Ini );
+                postScanPnl.SVFButtonClicked += postScanModel.SVFChecked;
+                PostScanController postScanController = new PostScanController( postScanPnl, postScanPnl, postScanPnl, postScanPnl, postScanModel, ats2Ini, fileLocationHelper, (Shower)_appLoader.Shower );
                 MeasurementSettingsController measurementController = new MeasurementSettingsController( new MeasurementSettingsModel( applicationOpts, lmctIniSettings, instOptions, lmctIniSettings ), measurementPnl, this._appLoader.Shower );
 
                 DatabaseConnectionController dbPnlController = new DatabaseConnectionController( databaseKeyboardPnl, dbOptions, true, _appLoader.Shower, string.Empty );

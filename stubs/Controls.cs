@@ -143,9 +143,9 @@ namespace XRite.UI.TigerStudio
     public class FrmTemplate : System.Windows.Forms.Form
     {
         private readonly FlowLayoutPanel _titleBar = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 48, FlowDirection = FlowDirection.RightToLeft, BackColor = Color.FromArgb(91, 91, 91) };
-        private readonly Button _btnClose = new Button { Name = "_btnClose", Text = "Close", Size = new Size(90, 38), BackColor = Color.White };
-        private readonly Button _btnHelp = new Button { Name = "_btnHelp", Text = "Help", Size = new Size(90, 38), BackColor = Color.White };
-        private readonly Button _btnInfo = new Button { Name = "_btnInfo", Text = "Info", Size = new Size(90, 38), BackColor = Color.White };
+        private readonly Button _btnClose = new Button { Name = "_btnClose", Text = "Close", Visible = false, Size = new Size(90, 38), BackColor = Color.White };
+        private readonly Button _btnHelp = new Button { Name = "_btnHelp", Text = "Help", Visible = false, Size = new Size(90, 38), BackColor = Color.White };
+        private readonly Button _btnInfo = new Button { Name = "_btnInfo", Text = "Info", Visible = false, Size = new Size(90, 38), BackColor = Color.White };
         private System.Windows.Forms.Form _aboutBox;
 
         public FrmTemplate()
