@@ -136,6 +136,7 @@ namespace PressToolOptionsEditor
             Assert.IsFalse(Find<Control>(_panel, "_btnSubscribe").Enabled);
 
             PLSignInModel.SimulateSignedIn = true;
+            Teardown();
             Open();
             Assert.IsTrue(Find<Control>(_panel, "_btnSubscribe").Enabled);
             string shown = null;
