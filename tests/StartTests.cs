@@ -68,6 +68,10 @@ namespace PressToolOptionsEditor
                 if (main != null)
                 {
                     tabs = Find<ScalableTabControl>(main, "_tabControl").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+                    Click(main, "_rdBluetooth");
+                    Click(main, "_ckbxSvfEnabled");
+                    Click(main, "_ckbxTvfEnabled");
+                    Click(main, "_ckbxSvfEnabled");
                     Find<Button>(main, "_btnClose").PerformClick();
                     return true;
                 }
@@ -76,6 +80,8 @@ namespace PressToolOptionsEditor
 
             CollectionAssert.AreEqual(new[] { "General", "Show/Hide", "Post Scan", "Measurement", "Database/Keyboard", "Miscellaneous" }, tabs);
             CollectionAssert.AreEqual(new[] { "FrmLocalMachineConfigurationTool", "MessageBoxForm" }, seen);
+            StringAssert.Contains("ConnectThroughUSB=False", IniText("InstrumentOptions.ini"), "the handheld connection is joined to the General tab");
+            StringAssert.Contains("IsTVFOnAfterScan=False", IniText("ATS2.ini"), "SVF off turns TVF off");
         }
 
         [Test]
