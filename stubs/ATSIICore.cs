@@ -51,7 +51,7 @@ namespace ATSIICore
         private static readonly Dictionary<EDeltaECalculation, string> Names = new Dictionary<EDeltaECalculation, string>
         {
             { EDeltaECalculation.cie2000_2series, "dE 2000" },
-            { EDeltaECalculation.cie93, "dE CIE 1976" },
+            { EDeltaECalculation.cie93, "dE CIE93" },
             { EDeltaECalculation.cmc21Lc, "dE CMC 2:1" },
             { EDeltaECalculation.cie94, "dE 1994" },
         };
