@@ -397,7 +397,7 @@ namespace XRite.UI.TigerStudio.TabbedControl
         public Image BackGroundImageSelected { get; set; }
         public Image BackGroundImageUnSelected { get; set; }
         public int NumberTabPages { get; set; }
-        public bool Selected { get; set; }
+        public new bool Selected { get; set; }
 
         public int SelectedTabIndex
         {
