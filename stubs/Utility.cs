@@ -348,7 +348,8 @@ namespace XRite.Utility.Diagnostics
             try
             {
                 Directory.CreateDirectory(FileLocationHelper.DataFolder);
-                _lock = new FileStream(Path.Combine(FileLocationHelper.DataFolder, "running.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                _lock = new FileStream(Path.Combine(FileLocationHelper.DataFolder, "running.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                _lock.Lock(0, 1);
             }
             catch (IOException)
             {
