@@ -35,6 +35,12 @@ namespace XRite.UI
         {
             get { return Enabled ? Color.FromArgb(0, 120, 190) : Color.Gray; }
         }
+
+        /// <summary>The square a check box or radio draws its mark in.</summary>
+        protected Rectangle MarkBounds
+        {
+            get { return new Rectangle(4, 4, Math.Min(Width, Height) - 9, Math.Min(Width, Height) - 9); }
+        }
     }
 }
 
@@ -211,14 +217,15 @@ namespace XRite.UI.TigerStudio
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Rectangle box = new Rectangle(4, 4, Math.Min(Width, Height) - 9, Math.Min(Width, Height) - 9);
+            Rectangle box = MarkBounds;
             e.Graphics.FillRectangle(Brushes.White, box);
             using (var pen = new Pen(MarkColor, 2))
+            using (var checkPen = new Pen(MarkColor, 4))
             {
                 e.Graphics.DrawRectangle(pen, box);
                 if (IsChecked)
                 {
-                    e.Graphics.DrawLines(new Pen(MarkColor, 4), new[] { new Point(box.Left + box.Width / 5, box.Top + box.Height / 2), new Point(box.Left + box.Width * 2 / 5, box.Bottom - box.Height / 5), new Point(box.Right - box.Width / 6, box.Top + box.Height / 5) });
+                    e.Graphics.DrawLines(checkPen, new[] { new Point(box.Left + box.Width / 5, box.Top + box.Height / 2), new Point(box.Left + box.Width * 2 / 5, box.Bottom - box.Height / 5), new Point(box.Right - box.Width / 6, box.Top + box.Height / 5) });
                 }
             }
         }
@@ -285,7 +292,7 @@ namespace XRite.UI.TigerStudio.Buttons
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Rectangle circle = new Rectangle(4, 4, Math.Min(Width, Height) - 9, Math.Min(Width, Height) - 9);
+            Rectangle circle = MarkBounds;
             e.Graphics.FillEllipse(Brushes.White, circle);
             using (var pen = new Pen(MarkColor, 2))
             {

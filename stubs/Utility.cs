@@ -15,7 +15,7 @@ namespace XRite.Utility
     /// <summary>Every file of the program lives under one data folder, which LMCT_DATA_DIR moves.</summary>
     public class FileLocationHelper
     {
-        public const string DataFolderVariable = "LMCT_DATA_DIR";
+        private const string DataFolderVariable = "LMCT_DATA_DIR";
 
         public FileLocationHelper(bool isBelreroApplication, EApplicationType applicationType, bool isDensityOnly)
         {

@@ -75,7 +75,7 @@ namespace PressToolOptionsEditor
         protected static void Click(Control root, string name)
         {
             Control control = Find<Control>(root, name);
-            Assert(control.Enabled, name + " is disabled");
+            Require(control.Enabled, name + " is disabled");
             Invoke(control, "OnClick", EventArgs.Empty);
         }
 
@@ -105,7 +105,7 @@ namespace PressToolOptionsEditor
             info.Invoke(control, new object[] { e });
         }
 
-        private static void Assert(bool condition, string message)
+        private static void Require(bool condition, string message)
         {
             if (!condition)
             {
