@@ -347,7 +347,7 @@ namespace PressToolOptionsEditor.View.General
             resources.ApplyResources(_cmbDeltaE, "_cmbDeltaE");
             _cmbDeltaE.DropDownStyle = ComboBoxStyle.DropDownList;
             _cmbDeltaE.Name = "_cmbDeltaE";
-            _cmbDeltaE.SelectionChangeCommitted += new System.EventHandler(OnDeltaESelected);
+            _cmbDeltaE.SelectedIndexChanged += new System.EventHandler(OnDeltaESelected);
             // 
             // _grpbxLanguage
             // 
@@ -363,7 +363,7 @@ namespace PressToolOptionsEditor.View.General
             resources.ApplyResources(_cmbLanguage, "_cmbLanguage");
             _cmbLanguage.DropDownStyle = ComboBoxStyle.DropDownList;
             _cmbLanguage.Name = "_cmbLanguage";
-            _cmbLanguage.SelectionChangeCommitted += new System.EventHandler(OnLanguageSelected);
+            _cmbLanguage.SelectedIndexChanged += new System.EventHandler(OnLanguageSelected);
             // 
             // _grpbxGraphs
             // 
@@ -543,7 +543,7 @@ namespace PressToolOptionsEditor.View.General
             resources.ApplyResources(_cmbBluetoothDevice, "_cmbBluetoothDevice");
             _cmbBluetoothDevice.DropDownStyle = ComboBoxStyle.DropDownList;
             _cmbBluetoothDevice.Name = "_cmbBluetoothDevice";
-            _cmbBluetoothDevice.SelectionChangeCommitted += new System.EventHandler(OnBluetoothDeviceSelected);
+            _cmbBluetoothDevice.SelectedIndexChanged += new System.EventHandler(OnBluetoothDeviceSelected);
             // 
             // _ckbxPolarizedSystem
             // 

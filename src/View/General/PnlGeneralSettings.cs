@@ -63,7 +63,7 @@ namespace PressToolOptionsEditor.View.General
 
         public void SelectDeltaECalculation(EDeltaECalculation deltaECalc)
         {
-            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
+            SelectFromCode(() =>
             {
                 _cmbDeltaE.SelectedItem = DeltaECalculationNameConverter.GetDeltaEStringFromEnum(deltaECalc);
             });
@@ -71,7 +71,7 @@ namespace PressToolOptionsEditor.View.General
 
         public void SelectLanguage(CultureInfo culture)
         {
-            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
+            SelectFromCode(() =>
             {
                 _cmbLanguage.SelectedItem = _cmbLanguage.Items.Cast<LanguageItem>().FirstOrDefault(item => item.CultureCode == culture.Name);
             });
@@ -244,7 +244,7 @@ namespace PressToolOptionsEditor.View.General
             get { return _cmbBluetoothDevice.SelectedItem as string ?? string.Empty; }
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
+                SelectFromCode(() =>
                 {
                     _cmbBluetoothDevice.SelectedItem = value;
                 });
@@ -253,7 +253,7 @@ namespace PressToolOptionsEditor.View.General
 
         public void SetAvailableBluetoothDevices(string[] getAvailableBluetoothDevices)
         {
-            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
+            SelectFromCode(() =>
             {
                 _cmbBluetoothDevice.Items.Clear();
                 _cmbBluetoothDevice.Items.AddRange(getAvailableBluetoothDevices);
@@ -266,6 +266,24 @@ namespace PressToolOptionsEditor.View.General
 
         private int _graphMin;
         private int _graphMax;
+        private bool _selectingFromCode;
+
+        /// <summary>Changes a list's selection for the controllers: the list raises no selection event meanwhile.</summary>
+        private void SelectFromCode(Action select)
+        {
+            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
+            {
+                _selectingFromCode = true;
+                try
+                {
+                    select();
+                }
+                finally
+                {
+                    _selectingFromCode = false;
+                }
+            });
+        }
 
         private void ShowGraphRange()
         {
@@ -305,12 +323,18 @@ namespace PressToolOptionsEditor.View.General
 
         private void OnDeltaESelected(object sender, EventArgs e)
         {
-            DeltaESelected?.Invoke((string)_cmbDeltaE.SelectedItem);
+            if (!_selectingFromCode)
+            {
+                DeltaESelected?.Invoke((string)_cmbDeltaE.SelectedItem);
+            }
         }
 
         private void OnLanguageSelected(object sender, EventArgs e)
         {
-            LanguageSelected?.Invoke(((LanguageItem)_cmbLanguage.SelectedItem).CultureCode);
+            if (!_selectingFromCode)
+            {
+                LanguageSelected?.Invoke(((LanguageItem)_cmbLanguage.SelectedItem).CultureCode);
+            }
         }
 
         private void OnNumberOfGraphsChanged(double value)
@@ -350,7 +374,10 @@ namespace PressToolOptionsEditor.View.General
 
         private void OnBluetoothDeviceSelected(object sender, EventArgs e)
         {
-            BluetoothDeviceSelected?.Invoke();
+            if (!_selectingFromCode)
+            {
+                BluetoothDeviceSelected?.Invoke();
+            }
         }
 
         private void OnPolarizedSystemChecked(bool isChecked)
