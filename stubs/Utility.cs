@@ -345,10 +345,10 @@ namespace XRite.Utility.Diagnostics
 
         public static void BringOtherToFrontAndExitIfNotUnique()
         {
+            Directory.CreateDirectory(FileLocationHelper.DataFolder);
+            _lock = new FileStream(Path.Combine(FileLocationHelper.DataFolder, "running.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
             try
             {
-                Directory.CreateDirectory(FileLocationHelper.DataFolder);
-                _lock = new FileStream(Path.Combine(FileLocationHelper.DataFolder, "running.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
                 _lock.Lock(0, 1);
             }
             catch (IOException)
