@@ -157,11 +157,7 @@ namespace XRite.UI.TigerStudio
         public FrmTemplate()
         {
             _titleBar.Controls.AddRange(new System.Windows.Forms.Control[] { _btnClose, _btnHelp, _btnInfo });
-            _btnClose.Click += (sender, e) =>
-            {
-                CloseAction?.Invoke();
-                Close();
-            };
+            _btnClose.Click += (sender, e) => Close();
             _btnHelp.Click += (sender, e) => HelpAction?.Invoke();
             _btnInfo.Click += (sender, e) => _aboutBox?.ShowDialog(this);
             Controls.Add(_titleBar);
@@ -186,6 +182,13 @@ namespace XRite.UI.TigerStudio
         public void SetAboutBox(System.Windows.Forms.Form aboutBox)
         {
             _aboutBox = aboutBox;
+        }
+
+        /// <summary>Raises CloseAction however the window is closed: its Close button, the frame or Alt+F4.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            CloseAction?.Invoke();
         }
     }
 
