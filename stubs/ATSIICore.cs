@@ -1,5 +1,8 @@
 // Stand-in for the ATSIICore library: the enums and option files the program edits (each kept in
-// an ini file of its own), the edition settings and the colour-bar and Delta E helpers.
+// an ini file of its own), the edition settings and the colour-bar and Delta E helpers. It also
+// stands in for the SQL Server host (DatabaseValidator checks the instances listed in Machine.ini
+// [database]), the Bluetooth stack (BluetoothSystemInfo lists the devices in Machine.ini
+// [bluetooth]) and the handheld device manager.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
