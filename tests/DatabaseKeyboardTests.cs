@@ -21,12 +21,6 @@ namespace PressToolOptionsEditor
             _dbOptions = new DatabaseOptions(FileLocationHelper, "Database.ini", applicationType);
         }
 
-        [TearDown]
-        public void End()
-        {
-            Teardown();
-        }
-
         [Test]
         public void DatabaseLocationAndNameAreSavedOnEachChange()
         {

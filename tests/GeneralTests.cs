@@ -28,8 +28,7 @@ namespace PressToolOptionsEditor
             new HandHeldWithBlueToothController(_panel, new HandHeldInstrumentModel(InstrumentOptions, new BluetoothSystemInfo(), false), Shower);
         }
 
-        [TearDown]
-        public void End()
+        public override void End()
         {
             PLSignInModel.SimulateSignedIn = false;
             Teardown();

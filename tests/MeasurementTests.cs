@@ -24,12 +24,6 @@ namespace PressToolOptionsEditor
             new MeasurementSettingsController(new MeasurementSettingsModel(new TestableApplicationOptions(), LmctIni, InstrumentOptions, LmctIni), _panel, Shower);
         }
 
-        [TearDown]
-        public void End()
-        {
-            Teardown();
-        }
-
         [Test]
         public void ZoneControlPairsTheConditionsOnlyWithTheAutoScanner()
         {

@@ -22,12 +22,6 @@ namespace PressToolOptionsEditor
             return model;
         }
 
-        [TearDown]
-        public void End()
-        {
-            Teardown();
-        }
-
         [Test]
         public void ColorCertJobTypeWithItsFolder()
         {

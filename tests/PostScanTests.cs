@@ -24,12 +24,6 @@ namespace PressToolOptionsEditor
             new PostScanController(_panel, _panel, _panel, _panel, postScanModel, Ats2Ini, FileLocationHelper, Shower);
         }
 
-        [TearDown]
-        public void End()
-        {
-            Teardown();
-        }
-
         [Test]
         public void SdfOffDisablesItsDependents()
         {

@@ -33,8 +33,7 @@ namespace PressToolOptionsEditor
             }
         }
 
-        [TearDown]
-        public void End()
+        public override void End()
         {
             if (DataFolder != null && Directory.Exists(DataFolder))
             {

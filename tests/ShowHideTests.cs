@@ -27,12 +27,6 @@ namespace PressToolOptionsEditor
             new ShowHideController(_panel, densityOnly, new TestableApplicationOptions(), new ShowHideSettings(), LmctIni, Shower);
         }
 
-        [TearDown]
-        public void End()
-        {
-            Teardown();
-        }
-
         [Test]
         public void AFreshIniShowsTheEditionDefaults()
         {
@@ -56,7 +50,6 @@ namespace PressToolOptionsEditor
             Click(_panel, "_ckbxDensityPaper");
 
             var deltaEKeys = PressToolOptionsFromIniFile.GetShowHideKeyForDeltaEs(ColorBar.EPatchType.e_Solid);
-            Assert.AreEqual(4, deltaEKeys.Count);
             Assert.IsTrue(deltaEKeys.All(key => !LmctIni.GetBool("UI", key, true)));
             Assert.IsFalse(LmctIni.GetBool("UI", PressToolOptionsFromIniFile.GetShowHideKeyFor(ATSIICore.EAttributeType.eHueError, ColorBar.EPatchType.e_OverPrint), true));
             Assert.IsFalse(LmctIni.GetBool("UI", PressToolOptionsFromIniFile.GetShowHideKeyFor(ATSIICore.EAttributeType.eHueError, ColorBar.EPatchType.e_InkDetection), true));

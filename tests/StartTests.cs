@@ -16,12 +16,6 @@ namespace PressToolOptionsEditor
     [TestFixture]
     public class StartTests : UiTestHelper
     {
-        [TearDown]
-        public void End()
-        {
-            Teardown();
-        }
-
         /// <summary>Runs the program; on every tick the step for the window in front acts, until the program ends.</summary>
         private static List<string> Run(Func<Form, bool> step, params string[] options)
         {
@@ -58,10 +52,11 @@ namespace PressToolOptionsEditor
         }
 
         [Test]
-        public void StartsWithSixTabsAndShowsTheShutdownMessageOnClose()
+        public void StartsWithSixTabsAndShowsTheShutdownMessageOnceOnClose()
         {
             Start(EApplicationType.ATSII);
             string[] tabs = null;
+            int shutdownMessages = 0;
             List<string> seen = Run(front =>
             {
                 var main = front as FrmLocalMachineConfigurationTool;
@@ -72,14 +67,16 @@ namespace PressToolOptionsEditor
                     Click(main, "_ckbxSvfEnabled");
                     Click(main, "_ckbxTvfEnabled");
                     Click(main, "_ckbxSvfEnabled");
-                    Find<Button>(main, "_btnClose").PerformClick();
+                    main.Close(); // as its frame's close button or Alt+F4 does
                     return true;
                 }
+                shutdownMessages++;
                 return false;
             });
 
             CollectionAssert.AreEqual(new[] { "General", "Show/Hide", "Post Scan", "Measurement", "Database/Keyboard", "Miscellaneous" }, tabs);
             CollectionAssert.AreEqual(new[] { "FrmLocalMachineConfigurationTool", "MessageBoxForm" }, seen);
+            Assert.AreEqual(1, shutdownMessages);
             StringAssert.Contains("ConnectThroughUSB=False", IniText("InstrumentOptions.ini"), "the handheld connection is joined to the General tab");
             StringAssert.Contains("IsTVFOnAfterScan=False", IniText("ATS2.ini"), "SVF off turns TVF off");
         }
@@ -133,6 +130,23 @@ namespace PressToolOptionsEditor
             Assert.AreEqual("FrmDatabaseConnection", seen[0]);
             Assert.AreEqual("FrmLocalMachineConfigurationTool", seen[1]);
             StringAssert.Contains("servername=(local)\\CTX", IniText("Database.ini"));
+        }
+
+        [Test]
+        public void ADataFolderThatCannotBeMadeEndsInOneErrorBox()
+        {
+            Setup();
+            string file = Path.Combine(DataFolder, "not a folder");
+            File.WriteAllText(file, string.Empty);
+            Environment.SetEnvironmentVariable("LMCT_DATA_DIR", file);
+            var titles = new List<string>();
+            Run(front =>
+            {
+                titles.Add(front.Text);
+                return false;
+            });
+
+            CollectionAssert.AreEqual(new[] { "Error" }, titles);
         }
 
         [Test]

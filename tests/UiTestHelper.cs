@@ -8,6 +8,7 @@ namespace PressToolOptionsEditor
     using ATSIICore;
     using ATSIICore.Util;
     using GenericGUI;
+    using NUnit.Framework;
     using XRite.Utility;
     using XRite.Utility.Application;
     using XRite.Utility.IniFile;
@@ -45,6 +46,12 @@ namespace PressToolOptionsEditor
         protected InstrumentOptions InstrumentOptions;
         protected LocalMachineConfigurationToolIniFile LmctIni;
         protected RecordingShower Shower;
+
+        [TearDown]
+        public virtual void End()
+        {
+            Teardown();
+        }
 
         /// <summary>Writes the edition of this machine, then opens the option files as the program does.</summary>
         protected void Start(EApplicationType applicationType, bool belrero = false, bool densityOnly = false, bool barcode = false, string machineSettings = "")
@@ -92,7 +99,6 @@ namespace PressToolOptionsEditor
         {
             ComboBox box = Find<ComboBox>(root, name);
             box.SelectedIndex = box.FindStringExact(item);
-            Invoke(box, "OnSelectionChangeCommitted", EventArgs.Empty);
         }
 
         private static void Invoke(Control control, string method, EventArgs e)
