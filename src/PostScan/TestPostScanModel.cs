@@ -25,9 +25,7 @@ namespace PressToolOptionsEditor.PostScan
             _model = null;
     }
 
-        /// <summary>
-        /// These methods carry no [Test] attribute, so NUnit does not run them as written.
-        /// </summary>
+        [Test]
         public void TestSetCheckBox()
         {
             _model.SetCheckBox("TestSection", "TestKey", true);
@@ -44,6 +42,7 @@ namespace PressToolOptionsEditor.PostScan
         bool _lblVisible = false;
         bool _buttonVisible = false;
 
+        [Test]
         public void TestSVFChecked()
         {
             _model.TVFLabelMakeVisible += MModelTVFLabelMakeVisible;
@@ -82,6 +81,7 @@ namespace PressToolOptionsEditor.PostScan
         /// <summary>
         /// Restores the previous value so the shared INI state is unchanged afterwards.
         /// </summary>
+        [Test]
         public void TestSetTVFFileName()
         {
             string oldTVFFileName = _ats2IniFile.GetTVFFileDirectory();
@@ -93,6 +93,7 @@ namespace PressToolOptionsEditor.PostScan
             Assert.AreEqual(oldTVFFileName, _ats2IniFile.GetTVFFileDirectory());
         }
 
+        [Test]
         public void TestSetSVFFileName()
         {
             string oldSVFFileName = _ats2IniFile.GetSVFFileDirectory();
@@ -101,11 +102,12 @@ namespace PressToolOptionsEditor.PostScan
             Assert.AreEqual("This is my file.sdf", _ats2IniFile.GetSVFFileDirectory());
 
             _model.SetSVFFileName("bla bla bla");
-            Assert.IsFalse(false);
+            Assert.AreEqual("bla bla bla", _ats2IniFile.GetSVFFileDirectory());
 
             _ats2IniFile.SetSVFFileDirectory(oldSVFFileName);
         }
         
+        [Test]
         public void TestSetIsLogginOn()
         {
             _model.SetIsLoggingOn(true);
