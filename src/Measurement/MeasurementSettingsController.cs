@@ -428,18 +428,15 @@ namespace PressToolOptionsEditor.Measurement
             }
         }
 
-        /// <summary>
-        /// Failures storing the G7 OK option are ignored without a message, unlike the other
-        /// handlers on this page.
-        /// </summary>
         private void OnG7OKChecked(bool b)
         {
 	        try
 	        {
 		        _model.SetG7OKEnabled(b);
 	        }
-	        catch (Exception)
+	        catch (Exception ex)
 	        {
+		        _shower.PopupErrorMessageBox(ex);
 	        }
         }
     }
