@@ -580,9 +580,9 @@ namespace PressToolOptionsEditor.View.PostScan
 					// disabled.
 					_btnBrowseSdfFile.Enabled = _rdSdfFileName.Selected &&
 												_ckbxSdfEnabled.IsChecked;
-					// The directory browse button follows only the job-name radio and ignores the
-					// create-SDF box.
-					_btnBrowseSdfDirectory.Enabled = _rdSdfJobName.Selected;
+					// The directory browse button likewise needs the job-name radio and the box.
+					_btnBrowseSdfDirectory.Enabled = _rdSdfJobName.Selected &&
+													 _ckbxSdfEnabled.IsChecked;
 				});
 		}
 		/// <summary>
