@@ -70,7 +70,7 @@ namespace PressToolOptionsEditor
         public void IntelliTraxCalibrationAndScanningOptionsAreStored()
         {
             Open(EApplicationType.IntelliTrax, barcode: true);
-            Type(_panel, "_edtbxCalibrationInterval", "8");
+            Type(_panel, "_edtbxCalibrationInterval", "12");
             Type(_panel, "_edtbxCalibrationSleep", "20");
             Click(_panel, "_ckbxCalibrateOnNewJob");
             Click(_panel, "_ckbxEnableNetProfiler");
@@ -78,7 +78,7 @@ namespace PressToolOptionsEditor
             Click(_panel, "_ckbxRequireBarcode");
 
             var model = new MeasurementSettingsModel(new TestableApplicationOptions(), LmctIni, InstrumentOptions, LmctIni);
-            Assert.AreEqual(8, model.GetCalIntervalHours());
+            Assert.AreEqual(12, model.GetCalIntervalHours());
             Assert.AreEqual(20, LmctIni.GetCalSnooze());
             Assert.IsTrue(LmctIni.CalibrateOnNewJob);
             Assert.IsTrue(LmctIni.IsNetProfilerEnabled());
