@@ -15,10 +15,10 @@ using XRite.Utility.IniFile;
 
 namespace ATSIICore
 {
-    public enum EHandheldType { AtSix, Ci6X, Exact = AtSix, Exact2 = Ci6X }
+    public enum EHandheldType { Exact, Exact2 }
     public enum EDeltaECalculation { cie2000_2series, cie93, cmc21Lc, cie94 }
     public enum EAttributeType { eDensity, eBrightness, eHueError, eDotGain, eTrapping, eBestMatch, eGrayness, ePrintContrast, eColorDensityVariation }
-    public enum EScanningDeviceType { AutoScanner, DragScanner, XRiteScanner = AutoScanner }
+    public enum EScanningDeviceType { AutoScanner, DragScanner }
 
     /// <summary>The edition of this machine, from Machine.ini [edition] in the data folder.</summary>
     public static class ApplicationOptions
@@ -363,7 +363,7 @@ namespace ATSIICore.Util
         }
 
         public bool GetIsHandheldSpectroEye() { return GetBool(Handheld, "IsSpectroEye", false); }
-        public EHandheldType GetHandheldModel() { return GetEnum(Handheld, "Model", EHandheldType.AtSix); }
+        public EHandheldType GetHandheldModel() { return GetEnum(Handheld, "Model", EHandheldType.Exact); }
         public void SetHandheldModel(EHandheldType handheldType) { SetEnum(Handheld, "Model", handheldType); }
         public bool IsPolarizedSystem() { return GetBool(Handheld, "IsPolarizedSystem", false); }
         public void SetIsPolarizedSystem(bool value) { SetBool(Handheld, "IsPolarizedSystem", value); }
@@ -637,7 +637,7 @@ namespace ColorBar
 
 namespace XRite.ColorEnumerations
 {
-    public enum DeviceMeasurementCondition { M0, M1, M2, M3, CONDITIONS_M1 = M1, CONDITIONS_M2 = M2, CONDITIONS_M3 = M3 }
+    public enum DeviceMeasurementCondition { M0, M1, M2, M3 }
     public enum ECalSpaceType { XRITE_LEGACY, XRGA_IMAGING }
 
     /// <summary>Keeps the calibration-space flags it is given.</summary>

@@ -93,17 +93,17 @@ namespace PressToolOptionsEditor
             var model = new MeasurementSettingsModel(new TestableApplicationOptions(), LmctIni, InstrumentOptions, LmctIni);
             var rules = new MeasurementSettingRules();
             model.ScanningDensitometricMeasurementCondition = DeviceMeasurementCondition.M3;
-            rules.EnforceIntellitraxColorimetricMeasurementSettingRules(DeviceMeasurementCondition.CONDITIONS_M2, model);
+            rules.EnforceIntellitraxColorimetricMeasurementSettingRules(DeviceMeasurementCondition.M2, model);
             Assert.AreEqual(DeviceMeasurementCondition.M2, model.ScanningDensitometricMeasurementCondition);
-            rules.EnforceIntellitraxColorimetricMeasurementSettingRules(DeviceMeasurementCondition.CONDITIONS_M1, model);
+            rules.EnforceIntellitraxColorimetricMeasurementSettingRules(DeviceMeasurementCondition.M1, model);
             Assert.AreEqual(DeviceMeasurementCondition.M2, model.ScanningDensitometricMeasurementCondition, "other pairings stay");
 
             model.ScanningColorimetricMeasurementCondition = DeviceMeasurementCondition.M2;
-            rules.EnforceIntellitraxDensitometricMeasurementSettingRules(DeviceMeasurementCondition.CONDITIONS_M3, model);
+            rules.EnforceIntellitraxDensitometricMeasurementSettingRules(DeviceMeasurementCondition.M3, model);
             Assert.AreEqual(DeviceMeasurementCondition.M3, model.ScanningColorimetricMeasurementCondition);
 
             model.ScanningColorimetricMeasurementCondition = DeviceMeasurementCondition.M3;
-            rules.EnforceZoneControlDensitometricMeasurementSettingRules(DeviceMeasurementCondition.CONDITIONS_M1, model);
+            rules.EnforceZoneControlDensitometricMeasurementSettingRules(DeviceMeasurementCondition.M1, model);
             Assert.AreEqual(DeviceMeasurementCondition.M1, model.ScanningColorimetricMeasurementCondition);
         }
 

@@ -14,17 +14,17 @@ namespace PressToolOptionsEditor.Measurement
         /// </summary>
         public void EnforceIntellitraxColorimetricMeasurementSettingRules(XRite.ColorEnumerations.DeviceMeasurementCondition mc, IMeasurementSettingsModel model)
         {
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M2)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M2)
             {
-                if (model.ScanningDensitometricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+                if (model.ScanningDensitometricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
                 {
                     model.ScanningDensitometricMeasurementCondition = mc;
                 }
             }
 
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
             {
-                if (model.ScanningDensitometricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M2)
+                if (model.ScanningDensitometricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.M2)
                 {
                     model.ScanningDensitometricMeasurementCondition = mc;
                 }
@@ -38,17 +38,17 @@ namespace PressToolOptionsEditor.Measurement
         /// </summary>
         public void EnforceZoneControlColorimetricMeasurementSettingRules(XRite.ColorEnumerations.DeviceMeasurementCondition mc, IMeasurementSettingsModel model)
         {
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M2 || mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M1)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M2 || mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M1)
             {
-                if (model.ScanningDensitometricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+                if (model.ScanningDensitometricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
                 {
                     model.ScanningDensitometricMeasurementCondition = mc;
                 }
             }
 
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
             {                
-                model.ScanningDensitometricMeasurementCondition = XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3;                
+                model.ScanningDensitometricMeasurementCondition = XRite.ColorEnumerations.DeviceMeasurementCondition.M3;                
             }
         }
 
@@ -58,17 +58,17 @@ namespace PressToolOptionsEditor.Measurement
         /// </summary>
         public void EnforceIntellitraxDensitometricMeasurementSettingRules(XRite.ColorEnumerations.DeviceMeasurementCondition mc, IMeasurementSettingsModel model)
         {
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M2)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M2)
             {
-                if (model.ScanningColorimetricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+                if (model.ScanningColorimetricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
                 {
                     model.ScanningColorimetricMeasurementCondition = mc;
                 }
             }
 
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
             {
-                if (model.ScanningColorimetricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M2)
+                if (model.ScanningColorimetricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.M2)
                 {
                     model.ScanningColorimetricMeasurementCondition = mc;
                 }
@@ -82,17 +82,17 @@ namespace PressToolOptionsEditor.Measurement
         /// </summary>
         public void EnforceZoneControlDensitometricMeasurementSettingRules(XRite.ColorEnumerations.DeviceMeasurementCondition mc, IMeasurementSettingsModel model)
         {
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M2 || mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M1)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M2 || mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M1)
             {
-                if (model.ScanningColorimetricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+                if (model.ScanningColorimetricMeasurementCondition == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
                 {
                     model.ScanningColorimetricMeasurementCondition = mc;
                 }
             }
 
-            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3)
+            if (mc == XRite.ColorEnumerations.DeviceMeasurementCondition.M3)
             {
-                model.ScanningColorimetricMeasurementCondition = XRite.ColorEnumerations.DeviceMeasurementCondition.CONDITIONS_M3;
+                model.ScanningColorimetricMeasurementCondition = XRite.ColorEnumerations.DeviceMeasurementCondition.M3;
             }
         }
     }

@@ -157,11 +157,11 @@ namespace PressToolOptionsEditor.Measurement
         {
             switch (_model.SelectedHandheldType)
             {
-                case EHandheldType.AtSix:
+                case EHandheldType.Exact:
                     _view.HandheldSelectedExact = true;
                     _view.HandheldSelectedExact2 = false;
                     break;
-                case EHandheldType.Ci6X:
+                case EHandheldType.Exact2:
                     _view.HandheldSelectedExact = false;
                     _view.HandheldSelectedExact2 = true;
                     break;
@@ -364,7 +364,7 @@ namespace PressToolOptionsEditor.Measurement
                 {
                     _rules.EnforceIntellitraxColorimetricMeasurementSettingRules(mc, _model);
                 }
-                else if(ApplicationOptions.ApplicationType == EApplicationType.ZoneControl && _model.ScanningDeviceType == EScanningDeviceType.XRiteScanner)
+                else if(ApplicationOptions.ApplicationType == EApplicationType.ZoneControl && _model.ScanningDeviceType == EScanningDeviceType.AutoScanner)
                 {
                     _rules.EnforceZoneControlColorimetricMeasurementSettingRules(mc, _model);
                 }
@@ -385,7 +385,7 @@ namespace PressToolOptionsEditor.Measurement
                 {
                     _rules.EnforceIntellitraxDensitometricMeasurementSettingRules(mc, _model);
                 }
-                else if (ApplicationOptions.ApplicationType == EApplicationType.ZoneControl && _model.ScanningDeviceType == EScanningDeviceType.XRiteScanner )
+                else if (ApplicationOptions.ApplicationType == EApplicationType.ZoneControl && _model.ScanningDeviceType == EScanningDeviceType.AutoScanner )
                 {
                     _rules.EnforceZoneControlDensitometricMeasurementSettingRules(mc, _model);
                 }
