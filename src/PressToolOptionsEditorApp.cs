@@ -82,7 +82,7 @@ namespace PressToolOptionsEditor
                 ATSIIAppsHelper.LoadCultureSettings( ats2Ini );
 
                 FrmSplashScreen splashScreen = new FrmSplashScreen();
-                splashScreen.Icon = iconFactory.GetPressToolOptionsIcon(); ;
+                splashScreen.Icon = iconFactory.GetPressToolOptionsIcon();
 
                 CalSpaceTypeUtility.SetSpectroEyeEnabled( instOptions.GetIsHandheldSpectroEye() );
                 CalSpaceTypeUtility.SetIsCapricornOrZoneControl( applicationType == EApplicationType.Capricorn );
@@ -146,15 +146,15 @@ namespace PressToolOptionsEditor
                 splashScreen.CurrentItem = GetLocalizedString( "CheckingPantoneLIVEStatus" );
                 // The ini settings object is passed several times because it fills several
                 // interfaces the controller needs.
-                GeneralController generalPnlController = new GeneralController( new GeneralModel( lmctIniSettings, fileLocationHelper, ApplicationOptions.IsZoneControl() ), generalPnl, ApplicationOptions.IsDensityOnly(), (Shower)_appLoader.Shower, ats2Ini, lmctIniSettings, lmctIniSettings );
-                HandHeldWithBlueToothController handHeldController = new HandHeldWithBlueToothController( generalPnl, new HandHeldInstrumentModel( instOptions, new BluetoothSystemInfo(), isBelreroApplication ), (Shower)_appLoader.Shower );
+                GeneralController generalPnlController = new GeneralController( new GeneralModel( lmctIniSettings, fileLocationHelper, ApplicationOptions.IsZoneControl() ), generalPnl, ApplicationOptions.IsDensityOnly(), _appLoader.Shower, ats2Ini, lmctIniSettings, lmctIniSettings );
+                HandHeldWithBlueToothController handHeldController = new HandHeldWithBlueToothController( generalPnl, new HandHeldInstrumentModel( instOptions, new BluetoothSystemInfo(), isBelreroApplication ), _appLoader.Shower );
 
                 ShowHideSettings showHideHelper = new ShowHideSettings();
                 ShowHideController showHideController = new ShowHideController( showHidePnl, ApplicationOptions.IsDensityOnly(), applicationOpts, showHideHelper, lmctIniSettings, this._appLoader.Shower );
 
                 PostScanModel postScanModel = new PostScanModel( isBelreroApplication, ats2Ini );
                 postScanPnl.SVFButtonClicked += postScanModel.SVFChecked;
-                PostScanController postScanController = new PostScanController( postScanPnl, postScanPnl, postScanPnl, postScanPnl, postScanModel, ats2Ini, fileLocationHelper, (Shower)_appLoader.Shower );
+                PostScanController postScanController = new PostScanController( postScanPnl, postScanPnl, postScanPnl, postScanPnl, postScanModel, ats2Ini, fileLocationHelper, _appLoader.Shower );
                 MeasurementSettingsController measurementController = new MeasurementSettingsController( new MeasurementSettingsModel( applicationOpts, lmctIniSettings, instOptions, lmctIniSettings ), measurementPnl, this._appLoader.Shower );
 
                 DatabaseConnectionController dbPnlController = new DatabaseConnectionController( databaseKeyboardPnl, dbOptions, true, _appLoader.Shower, string.Empty );
@@ -225,7 +225,7 @@ namespace PressToolOptionsEditor
 
         private void OnClose() {
             string strShutdownMessage = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("SHUTDOWN_MESSAGE");
-            ((Shower)_appLoader.Shower).PopupMessageBox(strShutdownMessage);
+            (_appLoader.Shower).PopupMessageBox(strShutdownMessage);
         }
     }
 }

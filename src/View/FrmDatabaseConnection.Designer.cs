@@ -63,7 +63,7 @@ namespace PressToolOptionsEditor.View
         public void SetDatabaseName(string databaseName)
         {
             SynchronizedInvokeHelper.ExecuteOnCreateThread(
-                this, (MethodInvoker)delegate { _btnDatabaseName.Text = databaseName; }
+                this, delegate { _btnDatabaseName.Text = databaseName; }
             );
                 
         }
@@ -71,7 +71,7 @@ namespace PressToolOptionsEditor.View
         public void SetDatabaseLocation(string databaseLocation)
         {
             SynchronizedInvokeHelper.ExecuteOnCreateThread(
-                this, (MethodInvoker)delegate { _btnNetworkName.Text = databaseLocation; }
+                this, delegate { _btnNetworkName.Text = databaseLocation; }
             );
                 
         }

@@ -33,7 +33,7 @@ namespace PressToolOptionsEditor.View
         public void UpdateTabPage(int index, string title, ScalablePanel panel)
         {
             SynchronizedInvokeHelper.ExecuteOnCreateThread(
-                this, (MethodInvoker)delegate { _tabControl.SetTabPage(index, title, panel); }
+                this, delegate { _tabControl.SetTabPage(index, title, panel); }
             );
         }
 

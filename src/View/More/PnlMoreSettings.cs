@@ -35,13 +35,13 @@ namespace PressToolOptionsEditor.View.More
 
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     // If Checkbox raises CheckBoxCheckedChanged when IsChecked is set in code,
                     // this sends the value straight back to the controller through
                     // SubstrateCompensationEnabledChanged.
                     _ckbxSubstrateCompensation.IsChecked = value;
-                }));
+                });
 
             }
         }
@@ -50,10 +50,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _grpbxKomoriJobSettings.Visible = value;
-                }));
+                });
 
             }
         }
@@ -62,10 +62,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _lblKomoriJobInputDirectory.Text = value;
-                }));
+                });
 
             }
         }
@@ -74,10 +74,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _gpbxExternalJobType.Visible = value;
-                }));
+                });
 
             }
         }
@@ -90,10 +90,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _rdExternalJobNone.Selected = value;
-                }));
+                });
 
             }
         }
@@ -102,10 +102,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _rdExternalJobColorCert.Selected = value;
-                }));
+                });
 
             }
         }
@@ -115,7 +115,7 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     // Suspending layout lets the four enable changes share one layout pass, and
                     // ResumeLayout(true) runs that pass now.
@@ -125,7 +125,7 @@ namespace PressToolOptionsEditor.View.More
                     _lblBrowse.Enabled = value;
                     _btnBrowseInputDirectory.Enabled = value;
                     this.ResumeLayout(true);
-                }));
+                });
 
             }
         }
@@ -134,10 +134,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _lblJobInputDirectory.Text = value;
-                }));
+                });
 
             }
         }
@@ -146,10 +146,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _gpbxEasyTraxEditors.Visible = value;
-                }));
+                });
 
             }
         }
@@ -158,10 +158,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _ckbxTemplateWizard.IsChecked = value;
-                }));
+                });
 
             }
         }
@@ -221,10 +221,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _lblExternalAppFilePath.Text = value;
-                }));
+                });
             }
         }
 
@@ -232,10 +232,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _lblExternalAppFilePath2.Text = value;
-                }));
+                });
             }
         }
 
@@ -288,7 +288,7 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     // The checkbox is set together with the controls it enables, so loading a
                     // saved value keeps the checkbox and the path row in step.
@@ -303,7 +303,7 @@ namespace PressToolOptionsEditor.View.More
                     // ExternalApplicationEnabledChanged.
                     _ckbxExternalAppEnabled.IsChecked = value;
                     this.ResumeLayout(true);
-                }));
+                });
             }
         }
 
@@ -311,7 +311,7 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     this.SuspendLayout();
                     _lblExternalAppFilePath2.Enabled = value;
@@ -320,7 +320,7 @@ namespace PressToolOptionsEditor.View.More
                     _btnBrowseExternalAppFile2.Enabled = value;
                     _ckbxExternalAppEnabled2.IsChecked = value;
                     this.ResumeLayout(true);
-                }));
+                });
             }
         }
 
@@ -328,14 +328,14 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     this.SuspendLayout();
                     // The edit box accepts at most 24 typed characters, as set in the designer.
                     // Text assigned here is not limited by that setting.
                     _launchApplicationEditBox.Text = value;
                     this.ResumeLayout(true);
-                }));
+                });
             }
         }
 
@@ -343,12 +343,12 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     this.SuspendLayout();
                     _launchApplication2EditBox.Text = value;
                     this.ResumeLayout(true);
-                }));
+                });
             }
         }
 
@@ -356,10 +356,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _lblPrinterName.Text = value;
-                }));
+                });
             }
         }
 
@@ -367,10 +367,10 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     _lblLabelPrinterName.Text = value;
-                }));
+                });
             }
         }
 
@@ -378,7 +378,7 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     this.SuspendLayout();
                     _lblPrinterName.Enabled = value;
@@ -389,7 +389,7 @@ namespace PressToolOptionsEditor.View.More
                     // controls, the same way as the external application rows.
                     _ckbxPrinterEnabled.IsChecked = value;
                     this.ResumeLayout(true);
-                }));
+                });
             }
         }
 
@@ -397,7 +397,7 @@ namespace PressToolOptionsEditor.View.More
         {
             set
             {
-                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(() =>
+                SynchronizedInvokeHelper.ExecuteOnCreateThread(this, () =>
                 {
                     this.SuspendLayout();
                     _lblLabelPrinterName.Enabled = value;
@@ -406,7 +406,7 @@ namespace PressToolOptionsEditor.View.More
                     _lblLabelPrinterBrowse.Enabled = value;
                     _ckbxLabelPrinterEnabled.IsChecked = value;
                     this.ResumeLayout(true);
-                }));
+                });
             }
         
         }
@@ -415,20 +415,20 @@ namespace PressToolOptionsEditor.View.More
         {
             // Text is read inside the marshalled call, so the value sent is whatever the box holds
             // when the call runs on the UI thread.
-            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(()
+            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, ()
                 =>
             {
                 ExternalApplicationLabelChanged?.Invoke(_launchApplicationEditBox.Text);
-            }));
+            });
         }
 
         private void _launchApplication2EditBox_TextChangedEvent()
         {
-            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)(()
+            SynchronizedInvokeHelper.ExecuteOnCreateThread(this, ()
                 =>
             {
                 ExternalApplicationLabelChanged2?.Invoke(_launchApplication2EditBox.Text);
-            }));
+            });
         }
 
         public event Action<bool> SubstrateCompensationEnabledChanged;

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using PressToolOptionsEditor.ShowHide;
 using XRite.UI.Scalable.Control;
 using XRite.Utility;
@@ -19,7 +18,7 @@ namespace PressToolOptionsEditor.View.ShowHide
 		{
 			set
 			{
-				SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)delegate { _gpbxBrightness.Visible = value; });
+				SynchronizedInvokeHelper.ExecuteOnCreateThread(this, delegate { _gpbxBrightness.Visible = value; });
 			}
 		}
 
@@ -27,7 +26,7 @@ namespace PressToolOptionsEditor.View.ShowHide
 		{
 			set
 			{
-				SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)delegate { _gpbxDeltaE.Visible = value; });
+				SynchronizedInvokeHelper.ExecuteOnCreateThread(this, delegate { _gpbxDeltaE.Visible = value; });
 			}
 		}
 
@@ -35,7 +34,7 @@ namespace PressToolOptionsEditor.View.ShowHide
 		{
 			set
 			{
-				SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)delegate { _gpbxBestMatch.Visible = value; });
+				SynchronizedInvokeHelper.ExecuteOnCreateThread(this, delegate { _gpbxBestMatch.Visible = value; });
 			}
 		}
 
@@ -71,7 +70,7 @@ namespace PressToolOptionsEditor.View.ShowHide
 		/// </summary>
 		public void SetShowHideSetting(EShowHideSection section, EShowHideSetting setting, bool isChecked)
 		{
-			SynchronizedInvokeHelper.ExecuteOnCreateThread(this, (MethodInvoker)delegate
+			SynchronizedInvokeHelper.ExecuteOnCreateThread(this, delegate
 			{
 				switch (section)
 				{
