@@ -51,8 +51,8 @@ namespace PressToolOptionsEditor.DatabaseKeyboard {
             if (bParseSucceed == false)
             {
                 ResourceBundle editorResources = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor();
-                string str = editorResources.GetString("Error accessing database the expected format is (local)\\ATSII but was {0}\\{1}");
-                string strErrorLocation = string.Format(str, databaseLocation, databaseName);
+                string strFormat = editorResources.GetString("Error accessing database the expected format is (local)\\ATSII but was {0}\\{1}");
+                string strErrorLocation = string.Format(strFormat, databaseLocation, databaseName);
                 _shower.PopupMessageBoxWithTitle(strErrorLocation, editorResources.GetString("Database Connection Failed"));
             }
             

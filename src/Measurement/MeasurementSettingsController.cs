@@ -428,11 +428,11 @@ namespace PressToolOptionsEditor.Measurement
             }
         }
 
-        private void OnG7OKChecked(bool b)
+        private void OnG7OKChecked(bool isEnabled)
         {
 	        try
 	        {
-		        _model.SetG7OKEnabled(b);
+		        _model.SetG7OKEnabled(isEnabled);
 	        }
 	        catch (Exception ex)
 	        {

@@ -9,7 +9,7 @@ namespace PressToolOptionsEditor.MeasurementLogging
 	/// Deletes old log folders under one target folder. The directory, path and clock are injected,
 	/// so the age rule can be tested with a fixed time.
 	/// </summary>
-	public class LogFileRemover : PressToolOptionsEditor.MeasurementLogging.ILogFileRemover
+	public class LogFileRemover : ILogFileRemover
 	{
 		private readonly IDirectory m_directory;
 		private readonly IPath m_path;

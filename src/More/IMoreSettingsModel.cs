@@ -59,8 +59,8 @@ namespace PressToolOptionsEditor.More
         string GetPrinterName();
         string GetLabelPrinterName();
 
-        void SetPrinterEnabled(bool b);
-        void SetLabelPrinterEnabled(bool b);
+        void SetPrinterEnabled(bool enabled);
+        void SetLabelPrinterEnabled(bool enabled);
 
         bool GetPrinterEnabled();
         bool GetLabelPrinterEnabled();

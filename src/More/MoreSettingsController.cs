@@ -281,16 +281,16 @@ namespace PressToolOptionsEditor.More
         /// The chosen printer name is stored and shown as is, with no check for empty; no dialog
         /// runs here, the view passes the name in.
         /// </summary>
-        private void OnBrowsePrinter(string str)
+        private void OnBrowsePrinter(string printerName)
         {
-            _model.SetPrinterName(str);
-            _view.PrinterName = str;
+            _model.SetPrinterName(printerName);
+            _view.PrinterName = printerName;
         }
 
-        private void OnBrowseLabelPrinter(string str)
+        private void OnBrowseLabelPrinter(string printerName)
         {
-            _model.SetLabelPrinterName(str);
-            _view.LabelPrinterName = str;
+            _model.SetLabelPrinterName(printerName);
+            _view.LabelPrinterName = printerName;
         }
     }
 }

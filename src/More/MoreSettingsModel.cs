@@ -192,14 +192,14 @@ namespace PressToolOptionsEditor.More
             return _pressToolOptions.IsPrinterEnabled;
         }
 
-        public void SetPrinterName(string str)
+        public void SetPrinterName(string name)
         {
-            _pressToolOptions.PrinterName = str;
+            _pressToolOptions.PrinterName = name;
         }
 
-        public void SetPrinterEnabled(bool b)
+        public void SetPrinterEnabled(bool enabled)
         {
-            _pressToolOptions.IsPrinterEnabled = b;
+            _pressToolOptions.IsPrinterEnabled = enabled;
         }
 
         public string GetLabelPrinterName()
@@ -212,14 +212,14 @@ namespace PressToolOptionsEditor.More
             return _pressToolOptions.IsLabelPrinterEnabled;
         }
 
-        public void SetLabelPrinterName(string str)
+        public void SetLabelPrinterName(string name)
         {
-            _pressToolOptions.LabelPrinterName = str;
+            _pressToolOptions.LabelPrinterName = name;
         }
 
-        public void SetLabelPrinterEnabled(bool b)
+        public void SetLabelPrinterEnabled(bool enabled)
         {
-            _pressToolOptions.IsLabelPrinterEnabled = b;
+            _pressToolOptions.IsLabelPrinterEnabled = enabled;
         }
 
         #endregion

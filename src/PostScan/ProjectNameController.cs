@@ -109,7 +109,7 @@ namespace PressToolOptionsEditor.PostScan
         {
             String title = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("TITLE_FIX_FILE_NAME");
 
-            String fileName = _shower.PopupSaveFileDialog(title, "Sdf files (*.sdf)|*.sdf", _model.GetSDFFileDirectory(), _model.GetSDFFileName());
+            String fileName = _shower.PopupSaveFileDialog(title, ProjectNameModel.SDF_FILTER, _model.GetSDFFileDirectory(), _model.GetSDFFileName());
 
             // The returned name is passed on unchecked, including the value from a cancelled
             // dialog.

@@ -676,27 +676,27 @@ namespace PressToolOptionsEditor.View.Measurement
             }
         }
 
-        private void OnEnableDuringMakeReadyChecked(bool obj)
+        private void OnEnableDuringMakeReadyChecked(bool isChecked)
         {
             if (MakeReadyErrorDetectionChanged != null)
             {
-                MakeReadyErrorDetectionChanged(obj);
+                MakeReadyErrorDetectionChanged(isChecked);
             }
         }
 
-        private void OnEnableDuringProductionChecked(bool obj)
+        private void OnEnableDuringProductionChecked(bool isChecked)
         {
             if (ProductionErrorDetectionChanged != null)
             {
-                ProductionErrorDetectionChanged(obj);
+                ProductionErrorDetectionChanged(isChecked);
             }
         }
 
-        private void OnNetProfilerCheckChanged(bool chb)
+        private void OnNetProfilerCheckChanged(bool isChecked)
         {
             if (NetProfilerEnabledChanged != null)
             {
-                NetProfilerEnabledChanged(chb);
+                NetProfilerEnabledChanged(isChecked);
             }
         }
 
@@ -711,11 +711,11 @@ namespace PressToolOptionsEditor.View.Measurement
         /// <summary>
         /// Forwards the checkbox state as it is, so both checking and unchecking are reported.
         /// </summary>
-        private void _ckbxRequireBarcode_CheckBoxCheckedChanged(bool obj)
+        private void _ckbxRequireBarcode_CheckBoxCheckedChanged(bool isChecked)
         {
             if (RequireBarcodeChanged != null)
             {
-                RequireBarcodeChanged(obj);
+                RequireBarcodeChanged(isChecked);
             }
         }
 

@@ -455,7 +455,7 @@ namespace PressToolOptionsEditor.View.More
             _btnBrowseExternalAppFile2.BackColor = Color.Transparent;
             _btnBrowseExternalAppFile2.Name = "_btnBrowseExternalAppFile2";
             _btnBrowseExternalAppFile2.RoundCorners = 10;
-            _btnBrowseExternalAppFile2.BrowseButtonClicked += new System.Action(_btnBrowseExternalAppFile_BrowseButtonClicked2);
+            _btnBrowseExternalAppFile2.BrowseButtonClicked += new System.Action(_btnBrowseExternalAppFile2_BrowseButtonClicked);
             // 
             // _lblExternalAppFilePath2
             // 

@@ -212,7 +212,7 @@ namespace PressToolOptionsEditor.View.More
             BrowseExternalApplicationFilePath?.Invoke();
         }
 
-        private void _btnBrowseExternalAppFile_BrowseButtonClicked2()
+        private void _btnBrowseExternalAppFile2_BrowseButtonClicked()
         {
             BrowseExternalApplicationFilePath2?.Invoke();
         }
