@@ -225,7 +225,7 @@ namespace PressToolOptionsEditor
 
         private void OnClose() {
             string strShutdownMessage = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("SHUTDOWN_MESSAGE");
-            (_appLoader.Shower).PopupMessageBox(strShutdownMessage);
+            _appLoader.Shower.PopupMessageBox(strShutdownMessage);
         }
     }
 }
